@@ -16,9 +16,9 @@ namespace Infragistics.Controls.Grids.XamSpreadsheetDesign
 {
     internal class MetadataStore : IProvideAttributeTable
     {
-        static Byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        static Byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        static Byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        static Byte _toolBoxBrowsableBehavior_Disabled = 2;
 
         internal static Type ToolboxBrowsableBehaviorType = typeof(ToolboxBrowsableAttribute).Assembly.GetExportedTypes()
                         .FirstOrDefault(type => type.Name == "ToolboxBrowsableBehavior");
@@ -1003,11 +1003,11 @@ namespace Infragistics.Controls.Grids.XamSpreadsheetDesign
                 }
                 else if (hideFromToolbox)
                 {
-                    browsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+                    browsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
                 }
                 else
                 {
-                    browsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+                    browsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
                 }
 
                 if (browsableBehavior != null)
